@@ -12,4 +12,175 @@ namespace Com.Mixpanel.Android.Java_websocket.Handshake {
 		void SetResourceDescriptor (string p0);
 
 	}
+
+	[global::Android.Runtime.Register ("com/mixpanel/android/java_websocket/handshake/ClientHandshakeBuilder", DoNotGenerateAcw=true)]
+	internal class IClientHandshakeBuilderInvoker : global::Java.Lang.Object, IClientHandshakeBuilder {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/mixpanel/android/java_websocket/handshake/ClientHandshakeBuilder");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IClientHandshakeBuilderInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		public static IClientHandshakeBuilder GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IClientHandshakeBuilder> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.mixpanel.android.java_websocket.handshake.ClientHandshakeBuilder"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IClientHandshakeBuilderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_setResourceDescriptor_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetResourceDescriptor_Ljava_lang_String_Handler ()
+		{
+			if (cb_setResourceDescriptor_Ljava_lang_String_ == null)
+				cb_setResourceDescriptor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetResourceDescriptor_Ljava_lang_String_);
+			return cb_setResourceDescriptor_Ljava_lang_String_;
+		}
+
+		static void n_SetResourceDescriptor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Mixpanel.Android.Java_websocket.Handshake.IClientHandshakeBuilder __this = global::Java.Lang.Object.GetObject<global::Com.Mixpanel.Android.Java_websocket.Handshake.IClientHandshakeBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetResourceDescriptor (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setResourceDescriptor_Ljava_lang_String_;
+		public unsafe void SetResourceDescriptor (string p0)
+		{
+			if (id_setResourceDescriptor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setResourceDescriptor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setResourceDescriptor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setResourceDescriptor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		IntPtr id_getContent;
+		public unsafe byte[] GetContent ()
+		{
+			if (id_getContent == IntPtr.Zero)
+				id_getContent = JNIEnv.GetMethodID (class_ref, "getContent", "()[B");
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getContent), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
+
+		IntPtr id_getFieldValue_Ljava_lang_String_;
+		public unsafe string GetFieldValue (string p0)
+		{
+			if (id_getFieldValue_Ljava_lang_String_ == IntPtr.Zero)
+				id_getFieldValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFieldValue", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFieldValue_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		IntPtr id_hasFieldValue_Ljava_lang_String_;
+		public unsafe bool HasFieldValue (string p0)
+		{
+			if (id_hasFieldValue_Ljava_lang_String_ == IntPtr.Zero)
+				id_hasFieldValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hasFieldValue", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasFieldValue_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		IntPtr id_iterateHttpFields;
+		public unsafe global::Java.Util.IIterator IterateHttpFields ()
+		{
+			if (id_iterateHttpFields == IntPtr.Zero)
+				id_iterateHttpFields = JNIEnv.GetMethodID (class_ref, "iterateHttpFields", "()Ljava/util/Iterator;");
+			return global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iterateHttpFields), JniHandleOwnership.TransferLocalRef);
+		}
+
+		IntPtr id_getResourceDescriptor;
+		public unsafe string ResourceDescriptor {
+			get {
+				if (id_getResourceDescriptor == IntPtr.Zero)
+					id_getResourceDescriptor = JNIEnv.GetMethodID (class_ref, "getResourceDescriptor", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getResourceDescriptor), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_put_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void Put (string p0, string p1)
+		{
+			if (id_put_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_put_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_put_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		IntPtr id_setContent_arrayB;
+		public unsafe void SetContent (byte[] p0)
+		{
+			if (id_setContent_arrayB == IntPtr.Zero)
+				id_setContent_arrayB = JNIEnv.GetMethodID (class_ref, "setContent", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setContent_arrayB, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+	}
+
 }
