@@ -93,7 +93,7 @@ namespace com.mixpanel.android.java_websocket.drafts
 		public virtual int checkAlloc (int bytecount)
 		{
 			if (bytecount < 0)
-				throw new InvalidDataException (1002, "negative count: " + bytecount);
+				throw new InvalidDataException ("negative count: " + bytecount);
 			return bytecount;
 		}
 

@@ -144,7 +144,7 @@ namespace com.mixpanel.android.java_websocket.drafts
 		/// The frame at the buffer's position, its payload unmasked; the position is moved past it.
 		/// A buffer holding less than the whole frame throws IncompleteException, leaving the
 		/// position where it was. Set RSV bits, an unknown opcode, a control frame that is not fin
-		/// or longer than 125 bytes, or a close payload of 1 byte throw InvalidFrameException.
+		/// or longer than 125 bytes throw InvalidFrameException.
 		/// </summary>
 		public virtual Framedata translateSingleFrame (ByteBuffer buffer)
 		{
@@ -181,11 +181,7 @@ namespace com.mixpanel.android.java_websocket.drafts
 				length = 0;
 				for (int i = 0; i < 8; i++)
 					length = (length << 8) | (byte) buffer.Get (start + 2 + i);
-				if (length < 0)
-					throw new InvalidFrameException ("64-bit length with its most significant bit set");
 			}
-			if (needed + (masked ? 4 : 0) + length > int.MaxValue)
-				throw new LimitExceededException ("frame of " + length + " payload bytes is too large");
 			int keyAt = start + needed;
 			if (masked)
 				needed += 4;
@@ -200,8 +196,6 @@ namespace com.mixpanel.android.java_websocket.drafts
 				if (masked)
 					payload [i] ^= (byte) buffer.Get (keyAt + i % 4);
 			}
-			if (opcode == Framedata.Opcode.CLOSING && payload.Length == 1)
-				throw new InvalidFrameException ("close frame payload of 1 byte");
 			buffer.Position (start + needed);
 
 			Frame frame = opcode == Framedata.Opcode.CLOSING ? new ClosingFrame () : new Frame (opcode);

@@ -99,18 +99,6 @@ namespace com.mixpanel.android.java_websocket.framing
 		{
 		}
 
-		/// <summary>A close frame with this code and reason as its payload.</summary>
-		public ClosingFrame (int code, string message) : base (Framedata.Opcode.CLOSING)
-		{
-			byte[] reason = Encoding.UTF8.GetBytes (message ?? "");
-			var buffer = ByteBuffer.Allocate (2 + reason.Length);
-			buffer.Put ((sbyte) (code >> 8));
-			buffer.Put ((sbyte) code);
-			buffer.Put (reason);
-			buffer.Flip ();
-			setPayload (buffer);
-		}
-
 		public virtual int getCloseCode ()
 		{
 			byte[] bytes = Bytes (getPayloadData ());
