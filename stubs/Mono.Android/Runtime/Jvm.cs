@@ -143,9 +143,9 @@ namespace Android.Runtime
 			if (typeof (IDictionary).IsAssignableFrom (type))
 				return "java/util/HashMap";
 			var bound = type;
-			while (!IsBound (bound))
+			while (bound != null && !IsBound (bound))
 				bound = bound.BaseType;
-			return OwnRegister (bound).Name;
+			return bound == null ? "java/lang/Object" : OwnRegister (bound).Name;
 		}
 
 		static bool IsGeneric (Type type, params Type [] definitions) => type.IsGenericType && definitions.Contains (type.GetGenericTypeDefinition ());
@@ -434,7 +434,7 @@ namespace Android.Runtime
 			var javaType = FindJavaType (JavaNameOf (bound));
 			var id = GetMethodID (ClassHandle (javaType), "<init>", signature, false);
 			var handle = (IntPtr) Call (IntPtr.Zero, id, args, true, false);
-			var natives = NativesFor (type);
+			NativesFor (type); // registers them now, so that a connector that is not there fails at once
 			lock (gate)
 				peerTypes [handle] = type;
 			return handle;

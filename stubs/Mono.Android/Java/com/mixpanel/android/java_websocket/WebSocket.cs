@@ -1,5 +1,5 @@
 // Java part: com.mixpanel.android.java_websocket.WebSocket, with its Role and READYSTATE enums and
-// the two interface members that the drafts and the adapter call.
+// the members that the binding's IWebSocket calls (a connection is always a C# implementation here).
 namespace com.mixpanel.android.java_websocket
 {
 	public interface WebSocket
@@ -52,5 +52,24 @@ namespace com.mixpanel.android.java_websocket
 		global::Java.Net.InetSocketAddress getLocalSocketAddress ();
 
 		void sendFrame (global::com.mixpanel.android.java_websocket.framing.Framedata framedata);
+
+		drafts.Draft getDraft ();
+		bool hasBufferedData ();
+		bool isClosed ();
+		bool isClosing ();
+		bool isConnecting ();
+		bool isFlushAndClose ();
+		bool isOpen ();
+		READYSTATE getReadyState ();
+		global::Java.Net.InetSocketAddress getRemoteSocketAddress ();
+		string getResourceDescriptor ();
+		void close ();
+		void close (int code);
+		void close (int code, string message);
+		void closeConnection (int code, string message);
+		void send (byte[] bytes);
+		void send (string text);
+		void send (global::Java.Nio.ByteBuffer bytes);
+		void sendFragmentedFrame (framing.Framedata.Opcode op, global::Java.Nio.ByteBuffer buffer, bool fin);
 	}
 }
