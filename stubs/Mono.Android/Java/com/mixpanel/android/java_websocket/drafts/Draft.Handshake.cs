@@ -71,8 +71,6 @@ namespace com.mixpanel.android.java_websocket.drafts
 		/// </summary>
 		public static HandshakeBuilder translateHandshakeHttp (ByteBuffer buf, WebSocket.Role role)
 		{
-			if (role != WebSocket.Role.SERVER && role != WebSocket.Role.CLIENT)
-				throw new global::java.lang.IllegalArgumentException ("no role to read a handshake in");
 			int start = buf.Position ();
 
 			string line = readStringLine (buf);
@@ -143,18 +141,11 @@ namespace com.mixpanel.android.java_websocket.drafts
 		{
 			var text = new StringBuilder ();
 			if (ownrole == WebSocket.Role.CLIENT) {
-				var request = handshakedata as ClientHandshake;
-				if (request == null)
-					throw new global::java.lang.IllegalArgumentException ("a client handshake is no ClientHandshake");
-				text.Append ("GET ").Append (request.getResourceDescriptor ()).Append (" HTTP/1.1");
-			} else if (ownrole == WebSocket.Role.SERVER) {
-				var response = handshakedata as ServerHandshake;
-				if (response == null)
-					throw new global::java.lang.IllegalArgumentException ("a server handshake is no ServerHandshake");
+				text.Append ("GET ").Append (((ClientHandshake) handshakedata).getResourceDescriptor ()).Append (" HTTP/1.1");
+			} else {
+				var response = (ServerHandshake) handshakedata;
 				text.Append ("HTTP/1.1 ").Append (response.getHttpStatus ().ToString (CultureInfo.InvariantCulture))
 					.Append (' ').Append (response.getHttpStatusMessage ());
-			} else {
-				throw new global::java.lang.IllegalArgumentException ("no role to write a handshake in");
 			}
 			text.Append ("\r\n");
 
