@@ -1,5 +1,5 @@
 // Stand-in for java.nio.ByteBuffer as Mono.Android binds it (Java.Nio.ByteBuffer): a real heap
-// buffer with position, limit, capacity and mark. It is its own Java object: the Java part and the
+// buffer with position, limit and capacity. It is its own Java object: the Java part and the
 // binding hand the same instance back and forth through its handle.
 using System;
 using Android.Runtime;
@@ -11,7 +11,7 @@ namespace Java.Nio
 	{
 		readonly byte [] array;
 		readonly int offset, capacity;
-		int position, limit, mark = -1;
+		int position, limit;
 
 		ByteBuffer (byte [] array, int offset, int capacity)
 		{
@@ -33,7 +33,6 @@ namespace Java.Nio
 			return new ByteBuffer (array, 0, array.Length);
 		}
 
-		public int Capacity () => capacity;
 		public int Position () => position;
 		public int Limit () => limit;
 		public int Remaining () => limit - position;
@@ -44,80 +43,26 @@ namespace Java.Nio
 			if (newPosition < 0 || newPosition > limit)
 				throw new Java.Lang.Exception ("position out of range: " + newPosition);
 			position = newPosition;
-			if (mark > position)
-				mark = -1;
 			return this;
 		}
 
-		public ByteBuffer Limit (int newLimit)
-		{
-			if (newLimit < 0 || newLimit > capacity)
-				throw new Java.Lang.Exception ("limit out of range: " + newLimit);
-			limit = newLimit;
-			if (position > limit)
-				position = limit;
-			if (mark > limit)
-				mark = -1;
-			return this;
-		}
 
 		public ByteBuffer Flip ()
 		{
 			limit = position;
 			position = 0;
-			mark = -1;
 			return this;
 		}
 
 		public ByteBuffer Rewind ()
 		{
 			position = 0;
-			mark = -1;
 			return this;
-		}
-
-		public ByteBuffer Clear ()
-		{
-			position = 0;
-			limit = capacity;
-			mark = -1;
-			return this;
-		}
-
-		public ByteBuffer Mark ()
-		{
-			mark = position;
-			return this;
-		}
-
-		public ByteBuffer Reset ()
-		{
-			if (mark < 0)
-				throw new Java.Lang.Exception ("InvalidMarkException");
-			position = mark;
-			return this;
-		}
-
-		/// <summary>Moves the remaining bytes to the start and sets the position after them.</summary>
-		public ByteBuffer Compact ()
-		{
-			int n = Remaining ();
-			global::System.Array.Copy (array, offset + position, array, offset, n);
-			position = n;
-			limit = capacity;
-			mark = -1;
-			return this;
-		}
-
-		/// <summary>A buffer over the remaining bytes, sharing their content.</summary>
-		public ByteBuffer Slice ()
-		{
-			return new ByteBuffer (array, offset + position, Remaining ());
 		}
 
 		public ByteBuffer Duplicate ()
 		{
-			return new ByteBuffer (array, offset, capacity) { position = position, limit = limit, mark = mark };
+			return new ByteBuffer (array, offset, capacity) { position = position, limit = limit };
 		}
 
 		int Index (int i, int count)
@@ -152,11 +97,6 @@ namespace Java.Nio
 			return this;
 		}
 
-		public ByteBuffer Put (int index, sbyte b)
-		{
-			array [Index (index, 1)] = (byte) b;
-			return this;
-		}
 
 		public ByteBuffer Put (byte [] src) => Put (src, 0, src.Length);
 
@@ -175,9 +115,5 @@ namespace Java.Nio
 			position += n;
 			return this;
 		}
-
-		public bool HasArray => true;
-		public byte [] Array () => array;
-		public int ArrayOffset () => offset;
 	}
 }

@@ -18,16 +18,9 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero = new JValue ();
-
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
 		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
@@ -51,14 +44,12 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => Jvm.FindClass (GetJniName (type));
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.GetObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Jvm.IsInstanceOf (obj, clazz);
 		public static string GetClassNameFromInstance (IntPtr jobject) => Jvm.Class (Jvm.GetObjectClass (jobject)).Name;
 		public static string GetJniName (Type type) => Jvm.JavaNameOf (type);
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
 
@@ -96,24 +87,6 @@ namespace Android.Runtime
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return (bool) Jvm.Call (jclass, jmethod, null, false, true); }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (bool) Jvm.Call (jclass, jmethod, parms, false, true); }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticBooleanMethod (jclass, jmethod, p); }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) { return (sbyte) Jvm.Call (jobject, jmethod, null, false, false); }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (sbyte) Jvm.Call (jobject, jmethod, parms, false, false); }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallByteMethod (jobject, jmethod, p); }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return (sbyte) Jvm.Call (jobject, jmethod, null, true, false); }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return (sbyte) Jvm.Call (jobject, jmethod, parms, true, false); }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualByteMethod (jobject, jclass, jmethod, p); }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) { return (sbyte) Jvm.Call (jclass, jmethod, null, false, true); }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (sbyte) Jvm.Call (jclass, jmethod, parms, false, true); }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticByteMethod (jclass, jmethod, p); }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) { return (char) Jvm.Call (jobject, jmethod, null, false, false); }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (char) Jvm.Call (jobject, jmethod, parms, false, false); }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallCharMethod (jobject, jmethod, p); }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return (char) Jvm.Call (jobject, jmethod, null, true, false); }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return (char) Jvm.Call (jobject, jmethod, parms, true, false); }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualCharMethod (jobject, jclass, jmethod, p); }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) { return (char) Jvm.Call (jclass, jmethod, null, false, true); }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (char) Jvm.Call (jclass, jmethod, parms, false, true); }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticCharMethod (jclass, jmethod, p); }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) { return (short) Jvm.Call (jobject, jmethod, null, false, false); }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (short) Jvm.Call (jobject, jmethod, parms, false, false); }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallShortMethod (jobject, jmethod, p); }
@@ -132,33 +105,6 @@ namespace Android.Runtime
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return (int) Jvm.Call (jclass, jmethod, null, false, true); }
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (int) Jvm.Call (jclass, jmethod, parms, false, true); }
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticIntMethod (jclass, jmethod, p); }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return (long) Jvm.Call (jobject, jmethod, null, false, false); }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (long) Jvm.Call (jobject, jmethod, parms, false, false); }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallLongMethod (jobject, jmethod, p); }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return (long) Jvm.Call (jobject, jmethod, null, true, false); }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return (long) Jvm.Call (jobject, jmethod, parms, true, false); }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualLongMethod (jobject, jclass, jmethod, p); }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return (long) Jvm.Call (jclass, jmethod, null, false, true); }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (long) Jvm.Call (jclass, jmethod, parms, false, true); }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticLongMethod (jclass, jmethod, p); }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return (float) Jvm.Call (jobject, jmethod, null, false, false); }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (float) Jvm.Call (jobject, jmethod, parms, false, false); }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallFloatMethod (jobject, jmethod, p); }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return (float) Jvm.Call (jobject, jmethod, null, true, false); }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return (float) Jvm.Call (jobject, jmethod, parms, true, false); }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualFloatMethod (jobject, jclass, jmethod, p); }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return (float) Jvm.Call (jclass, jmethod, null, false, true); }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (float) Jvm.Call (jclass, jmethod, parms, false, true); }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticFloatMethod (jclass, jmethod, p); }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return (double) Jvm.Call (jobject, jmethod, null, false, false); }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (double) Jvm.Call (jobject, jmethod, parms, false, false); }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallDoubleMethod (jobject, jmethod, p); }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return (double) Jvm.Call (jobject, jmethod, null, true, false); }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return (double) Jvm.Call (jobject, jmethod, parms, true, false); }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualDoubleMethod (jobject, jclass, jmethod, p); }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return (double) Jvm.Call (jclass, jmethod, null, false, true); }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return (double) Jvm.Call (jclass, jmethod, parms, false, true); }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticDoubleMethod (jclass, jmethod, p); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return (IntPtr) Jvm.Call (jobject, jmethod, null, false, false); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return (IntPtr) Jvm.Call (jobject, jmethod, parms, false, false); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallObjectMethod (jobject, jmethod, p); }
