@@ -524,30 +524,32 @@ namespace Android.Runtime
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			lock (gate) {
-				if (wrappers.TryGetValue (handle, out var list)) {
-					var known = list.FirstOrDefault (type.IsInstanceOfType);
-					if (known != null)
-						return known;
-				}
-				var value = Target (handle);
-				if (type.IsInstanceOfType (value) && OwnRegister (value.GetType ()) != null)
-					return value;
-				var wrapperType = Ancestors (value.GetType ()).Select (t => BoundType (JavaNameOf (t))).FirstOrDefault (t => t != null && type.IsAssignableFrom (t));
-				if (wrapperType == null)
-					wrapperType = type.IsInterface ? type.Assembly.GetType (OwnRegister (type).Connector, true) : type;
-				if (wrapperType.IsAbstract)
-					wrapperType = wrapperType.Assembly.GetType (wrapperType.FullName + "Invoker", true);
-				try {
-					var wrapper = (IJavaObject) Activator.CreateInstance (wrapperType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-						new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
-					Register (handle, wrapper);
-					return wrapper;
-				} catch (TargetInvocationException e) {
-					ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-					throw;
-				}
+			var known = Wrapper (handle, type);
+			if (known != null)
+				return known;
+			var value = Target (handle);
+			if (type.IsInstanceOfType (value) && OwnRegister (value.GetType ()) != null)
+				return value;
+			var wrapperType = Ancestors (value.GetType ()).Select (t => BoundType (JavaNameOf (t))).FirstOrDefault (t => t != null && type.IsAssignableFrom (t));
+			if (wrapperType == null)
+				wrapperType = type.IsInterface ? type.Assembly.GetType (OwnRegister (type).Connector, true) : type;
+			if (wrapperType.IsAbstract)
+				wrapperType = wrapperType.Assembly.GetType (wrapperType.FullName + "Invoker", true);
+			try {
+				// Made outside the lock (its constructor may run class initializers that call back in);
+				// where two threads race, the wrapper registered first is the one both get.
+				Register (handle, (IJavaObject) Activator.CreateInstance (wrapperType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null));
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 			}
+			return Wrapper (handle, type);
+		}
+
+		static object Wrapper (IntPtr handle, Type type)
+		{
+			lock (gate)
+				return wrappers.TryGetValue (handle, out var list) ? list.FirstOrDefault (type.IsInstanceOfType) : null;
 		}
 
 		/// <summary>A Java value (as a Java list, map or array holds it) as a C# value of that type.</summary>
