@@ -76,19 +76,9 @@ namespace MixPanel.Android.Tests
 			public void Close () { }
 		}
 
-		static string Text (ByteBuffer b)
-		{
-			var bytes = new byte [b.Remaining ()];
-			b.Get (bytes);
-			return Encoding.UTF8.GetString (bytes);
-		}
+		static string Text (ByteBuffer b) => Encoding.UTF8.GetString (Wire.Bytes (b));
 
-		static IFramedata Ping ()
-		{
-			var d = new Draft_10 ();
-			d.SetParseMode (WebSocketRole.Server);
-			return d.TranslateFrame (ByteBuffer.Wrap (new byte [] { 0x89, 0x02, (byte) 'h', (byte) 'i' })) [0];
-		}
+		static IFramedata Ping () => Wire.Draft (WebSocketRole.Server).TranslateFrame (ByteBuffer.Wrap (new byte [] { 0x89, 0x02, (byte) 'h', (byte) 'i' })) [0];
 
 		static void AssertPong (Connection conn)
 		{

@@ -12,19 +12,8 @@ namespace MixPanel.Android.Tests
 {
 	public class FramingTests
 	{
-		static Draft_10 Draft (WebSocketRole role)
-		{
-			var draft = new Draft_10 ();
-			draft.SetParseMode (role);
-			return draft;
-		}
-
-		static byte [] Bytes (ByteBuffer buffer)
-		{
-			var bytes = new byte [buffer.Remaining ()];
-			buffer.Duplicate ().Get (bytes);
-			return bytes;
-		}
+		static Draft_10 Draft (WebSocketRole role) => Wire.Draft (role);
+		static byte [] Bytes (ByteBuffer buffer) => Wire.Bytes (buffer);
 
 		static ByteBuffer Wrap (params byte [] bytes) => ByteBuffer.Wrap (bytes);
 

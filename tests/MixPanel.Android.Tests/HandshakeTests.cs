@@ -17,19 +17,9 @@ namespace MixPanel.Android.Tests
 
 		static ByteBuffer Buf (string text) => ByteBuffer.Wrap (Encoding.ASCII.GetBytes (text));
 
-		static string Text (IList<ByteBuffer> bufs)
-		{
-			var bytes = new byte [Assert.Single (bufs).Remaining ()];
-			bufs [0].Get (bytes);
-			return Encoding.ASCII.GetString (bytes);
-		}
+		static string Text (IList<ByteBuffer> bufs) => Encoding.ASCII.GetString (Wire.Bytes (Assert.Single (bufs)));
 
-		static Draft_10 DraftIn (WebSocketRole role)
-		{
-			var draft = new Draft_10 ();
-			draft.SetParseMode (role);
-			return draft;
-		}
+		static Draft_10 DraftIn (WebSocketRole role) => Wire.Draft (role);
 
 		static IClientHandshakeBuilder Request (string fields) =>
 			Draft.TranslateHandshakeHttp (Buf ("GET /chat HTTP/1.1\r\nHost: example.com\r\n" + fields + "\r\n"), WebSocketRole.Server).JavaCast<IClientHandshakeBuilder> ();
