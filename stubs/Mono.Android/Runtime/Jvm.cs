@@ -365,6 +365,13 @@ namespace Android.Runtime
 					copy.Add (ToJava (item, element));
 				return copy;
 			}
+			if (value is IDictionary map && IsGeneric (type, typeof (IDictionary<,>), typeof (Dictionary<,>))) {
+				var arguments = type.GetGenericArguments ();
+				var copy = (IDictionary) Activator.CreateInstance (typeof (Dictionary<,>).MakeGenericType (arguments));
+				foreach (DictionaryEntry entry in map)
+					copy.Add (ToJava (entry.Key, arguments [0]), ToJava (entry.Value, arguments [1]));
+				return copy;
+			}
 			throw new Java.Lang.Throwable ("java.lang.ClassCastException: " + JavaNameOf (value.GetType ()) + " cannot be cast to " + JavaNameOf (type));
 		}
 
